@@ -11,6 +11,7 @@ public class waterGravity : MonoBehaviour {
 	int playerLayer;
 	public Rigidbody player;
 	bool inWater = false;
+	float drag, angularDrag;
 
 	private void Awake()
 	{
@@ -30,6 +31,8 @@ public class waterGravity : MonoBehaviour {
 	{
 		if (obj.gameObject.layer == playerLayer) {
 			inWater = true;
+			drag = player.drag;
+			angularDrag = player.angularDrag;
 		}
 	}
 
@@ -37,14 +40,14 @@ public class waterGravity : MonoBehaviour {
 	{
 		if (obj.gameObject.layer == playerLayer) {
 			inWater = false;
+			player.drag = drag;
+			player.angularDrag = angularDrag;
 		}
 	}
 	
 	// Update is called once per frame
 	void Update () {
 		if (inWater) {
-			// Drag is only ever set while inside; nothing restores it on exit, so the player keeps
-			// drag 10 and angular drag 1.5 after leaving.
 			player.drag = 10;
 			player.angularDrag = 1.5f;
 		}
